@@ -518,7 +518,7 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			byte[]	pData							= convertor.GetLockInfo(lockInfo);
 			//Lock tag
 			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_LOCK_TAG, pData, (uint)pData.Length) == (uint)EERROR.ER_OK)
-				Console.WriteLine("Kill tag finish with no error !!!");
+				Console.WriteLine("Lock tag finish with no error !!!");
 			CloseReader(hReader);
 		}		
 	}
