@@ -79,7 +79,7 @@ static void init(void)
 	if (!ports)
 		ports = "3,5";
 	if (!ids)
-		ids = "E2-00-34-12-01-6F-00-00-00-00-00-01,E2-00-34-12-01-6F-00-00-00-00-00-02";
+		ids = "E2-00-34-12-01-6F-00-01,E2-00-34-12-01-6F-00-02";
 	for (const char *p = ids; *p && tag_count < MAX_TAGS; p += *p == ',') {
 		tag_t *tag = &field[tag_count++];
 

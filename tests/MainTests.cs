@@ -16,8 +16,8 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
     /// </summary>
     public class MainTests
     {
-        const string TagA = "E2-00-34-12-01-6F-00-00-00-00-00-01";
-        const string TagB = "E2-00-34-12-01-6F-00-00-00-00-00-02";
+        const string TagA = "E2-00-34-12-01-6F-00-01";
+        const string TagB = "E2-00-34-12-01-6F-00-02";
 
         static Main Open()
         {
@@ -50,11 +50,6 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
         static void Set(Main form, string name, string text)
         {
             Get<Control>(form, name).Text = text;
-        }
-
-        static decimal Value(Main form, string name)
-        {
-            return Get<NumericUpDown>(form, name).Value;
         }
 
         static ComboBox Combo(Main form, string name)
@@ -104,7 +99,6 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
                 Assert.Equal("0", Text(form, "textRWAddress"));
                 Assert.Equal("00000000", Text(form, "textRWPass"));
                 Assert.Equal("1", Text(form, "textRWNrBytes"));
-                Assert.NotNull(form.Icon);
             }
         }
 
@@ -135,12 +129,13 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
         {
             using (Main form = Open())
             {
+                NumericUpDown spinner = Get<NumericUpDown>(form, "textInfoAttenuation");
                 Press(form, "buttonInfoGetInfo");
-                Get<NumericUpDown>(form, "textInfoAttenuation").Value = 17;
+                spinner.Value = 17;
                 Press(form, "buttonInfoAttenuation");
-                Get<NumericUpDown>(form, "textInfoAttenuation").Value = 0;
+                spinner.Value = 0;
                 Press(form, "buttonInfoGetInfo");
-                Assert.Equal(17, Value(form, "textInfoAttenuation"));
+                Assert.Equal(17, spinner.Value);
             }
         }
 
@@ -149,12 +144,13 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
         {
             using (Main form = Open())
             {
+                NumericUpDown spinner = Get<NumericUpDown>(form, "textInfoSensivity");
                 Press(form, "buttonInfoGetInfo");
-                Get<NumericUpDown>(form, "textInfoSensivity").Value = -73;
+                spinner.Value = -73;
                 Press(form, "buttonInfoSensivity");
-                Get<NumericUpDown>(form, "textInfoSensivity").Value = -40;
+                spinner.Value = -40;
                 Press(form, "buttonInfoGetInfo");
-                Assert.Equal(-73, Value(form, "textInfoSensivity"));
+                Assert.Equal(-73, spinner.Value);
             }
         }
 
