@@ -124,33 +124,20 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
             }
         }
 
-        [Fact]
-        public void SetAttenuationIsWhatGetInfoThenShows()
+        [Theory]
+        [InlineData("textInfoAttenuation", "buttonInfoAttenuation", 17)]
+        [InlineData("textInfoSensivity", "buttonInfoSensivity", -73)]
+        public void SetValueIsWhatGetInfoThenShows(string spinnerName, string buttonName, int value)
         {
             using (Main form = Open())
             {
-                NumericUpDown spinner = Get<NumericUpDown>(form, "textInfoAttenuation");
+                NumericUpDown spinner = Get<NumericUpDown>(form, spinnerName);
                 Press(form, "buttonInfoGetInfo");
-                spinner.Value = 17;
-                Press(form, "buttonInfoAttenuation");
-                spinner.Value = 0;
+                spinner.Value = value;
+                Press(form, buttonName);
+                spinner.Value = spinner.Minimum;
                 Press(form, "buttonInfoGetInfo");
-                Assert.Equal(17, spinner.Value);
-            }
-        }
-
-        [Fact]
-        public void SetSensitivityIsWhatGetInfoThenShows()
-        {
-            using (Main form = Open())
-            {
-                NumericUpDown spinner = Get<NumericUpDown>(form, "textInfoSensivity");
-                Press(form, "buttonInfoGetInfo");
-                spinner.Value = -73;
-                Press(form, "buttonInfoSensivity");
-                spinner.Value = -40;
-                Press(form, "buttonInfoGetInfo");
-                Assert.Equal(-73, spinner.Value);
+                Assert.Equal(value, spinner.Value);
             }
         }
 
