@@ -290,14 +290,16 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 		frequency.bFreq = 0;
 		foreach(string list in comboInfoFrequency.Items)frequency.arrFreq[frequency.bFreq++] = Convert.ToUInt32(list);
 
-		//Get port number
-		string	cPortName	= comboInfoCom.Items[comboInfoCom.SelectedIndex].ToString();
-		IntPtr	hReader		= OpenReader(Convert.ToUInt32(cPortName.Remove(0,4)));
-		//Set frequency
-		byte[]	pData		= convertor.GetFreq(frequency);
-		if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_FREQUENCY, pData, (uint)pData.Length) == (uint)EERROR.ER_OK)
-			Console.WriteLine("Set Freq work !!!");
-		CloseReader(hReader);		
+		if(comboInfoCom.SelectedIndex != -1){
+			//Get port number
+			string	cPortName	= comboInfoCom.Items[comboInfoCom.SelectedIndex].ToString();
+			IntPtr	hReader		= OpenReader(Convert.ToUInt32(cPortName.Remove(0,4)));
+			//Set frequency
+			byte[]	pData		= convertor.GetFreq(frequency);
+			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_FREQUENCY, pData, (uint)pData.Length) == (uint)EERROR.ER_OK)
+				Console.WriteLine("Set Freq work !!!");
+			CloseReader(hReader);		
+		}
 	}
 
 	private void buttonInfoReboot_Click(object sender, System.EventArgs e)
@@ -431,12 +433,12 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			byte[]	pData							= convertor.GetReadWriteInfo(rwInfo);
 			//Set read/write params
 			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_READ_WRITE_PARAM, pData, (uint)pData.Length) == (uint)EERROR.ER_OK){
-				// The byte count comes from the "Nr bytes" field and sizes the receive buffer. All
-				// of arrRead is displayed whatever length the DLL returns.
+				// The byte count comes from the "Nr bytes" field and sizes the receive buffer. Only
+				// the length the DLL returns is displayed.
 				uint nDataLen = Convert.ToUInt32(textRWNrBytes.Text);
 				byte[] arrRead = new byte[nDataLen];
 				if(ReadData(hReader, arrRead, ref nDataLen) == (uint)EERROR.ER_OK)
-					textRWData.Text = System.BitConverter.ToString(arrRead,0,arrRead.Length);
+					textRWData.Text = System.BitConverter.ToString(arrRead,0,(int)nDataLen);
 			}
 			CloseReader(hReader);
 		}		
@@ -460,11 +462,11 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			byte[]	pData							= convertor.GetReadWriteInfo(rwInfo);
 			//Set read/write params
 			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_READ_WRITE_PARAM, pData, (uint)pData.Length) == (uint)EERROR.ER_OK){
-				// The count passed to WriteData is the "Nr bytes" value, not the length of the
-				// parsed data.
+				// The count passed to WriteData is the "Nr bytes" value, but no more than the
+				// length of the parsed data.
 				uint nDataLen = Convert.ToUInt32(textRWNrBytes.Text);
 				byte[] arrWrite = convertor.StringToHex(textRWData.Text);
-				if(WriteData(hReader, arrWrite, nDataLen) == (uint)EERROR.ER_OK)
+				if(WriteData(hReader, arrWrite, Math.Min(nDataLen, (uint)arrWrite.Length)) == (uint)EERROR.ER_OK)
 					textRWData.Text = System.BitConverter.ToString(arrWrite,0,arrWrite.Length);
 			}
 			CloseReader(hReader);

@@ -149,6 +149,9 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
                 ComboBox frequency = Combo(form, "comboInfoFrequency");
                 frequency.Items.Clear();
                 frequency.Items.AddRange(new object[] { "902750", "915250" });
+                Combo(form, "comboInfoCom").SelectedIndex = -1;
+                Press(form, "buttonInfoFrequency");
+                Combo(form, "comboInfoCom").SelectedIndex = 0;
                 Press(form, "buttonInfoFrequency");
                 frequency.Items.Clear();
                 Press(form, "buttonInfoGetInfo");
@@ -214,9 +217,14 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO.Tests
                 Write(form, "C0-FF-EE");
                 Assert.Equal("C0-FF-EE", Read(form));
 
+                Set(form, "textRWNrBytes", "4");
+                Write(form, "AB");
+                Set(form, "textRWNrBytes", "3");
+                Assert.Equal("AB-FF-EE", Read(form));
+
                 Set(form, "textRWAddress", "5");
                 Set(form, "textRWNrBytes", "5");
-                Assert.Equal("00-C0-FF-EE-00", Read(form));
+                Assert.Equal("00-AB-FF-EE-00", Read(form));
             }
         }
 
