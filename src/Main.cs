@@ -194,8 +194,8 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			nCount			= 200;
 			if(GetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_CURRENT_STATE, pData, ref nCount) == (uint)EERROR.ER_OK){
 				// Only state 0 has a name; any other value shows as "Unknown".
-				byte	nFreatureID = pData[0];
-				if(nFreatureID == 0)
+				byte	nState = pData[0];
+				if(nState == 0)
 					textInfoCurrentState.Text = "Idle";
 				else
 					textInfoCurrentState.Text = "Unknown";
