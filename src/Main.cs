@@ -312,7 +312,7 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			// all three.
 			byte[]	pData		= new byte[1];
 			pData[0]			= 0x01;
-			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_REBOOT, pData, (uint)1) == (uint)EERROR.ER_OK)
+			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_REBOOT, pData, 1) == (uint)EERROR.ER_OK)
 				Console.WriteLine("Reboot correct done !!!");
 			CloseReader(hReader);		
 		}
@@ -326,7 +326,7 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			IntPtr hReader		= OpenReader(Convert.ToUInt32(cPortName.Remove(0,4)));
 			byte[]	pData		= new byte[1];
 			pData[0]			= 0x01;
-			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_RESTORE_SETTINGS, pData, (uint)1) == (uint)EERROR.ER_OK)
+			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_RESTORE_SETTINGS, pData, 1) == (uint)EERROR.ER_OK)
 				Console.WriteLine("Restore settings done !!!");
 			CloseReader(hReader);		
 		}		
@@ -340,7 +340,7 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			IntPtr hReader		= OpenReader(Convert.ToUInt32(cPortName.Remove(0,4)));
 			byte[]	pData		= new byte[1];
 			pData[0]			= 0x01;
-			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_SAVE_SETTINGS, pData, (uint)1) == (uint)EERROR.ER_OK)
+			if(SetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_SAVE_SETTINGS, pData, 1) == (uint)EERROR.ER_OK)
 				Console.WriteLine("Save settings done !!!");
 			CloseReader(hReader);		
 		}			
