@@ -359,7 +359,6 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 			byte[]	pData			= new byte[200];
 			uint nCount				= 200;
 			if(GetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_CARD, pData, ref nCount) == (uint)EERROR.ER_OK){
-				Convertor			convertor		= new Convertor();
 				int nCnt			=1;
 
 				// The reply is laid out as a count byte, then records of a length byte followed by
@@ -392,7 +391,6 @@ namespace R_DT_EVO_UHF_USB_SDK.NET_DEMO
 
 			//Find cards
 			if(GetReaderCaps(hReader, (uint)EREADER_FEATURE.ERD_CARD, pData, ref nCount) == (uint)EERROR.ER_OK){
-				Convertor			convertor		= new Convertor();
 				int nCnt			=1;
 				// Same record layout as the Scan tab. The dash-separated text stored here is
 				// parsed back by StringToHex for read, write, kill and lock.
